@@ -1,0 +1,4 @@
+public class GameDataManager
+{
+	public static bool IsShakeOn = true;
+}
